@@ -13,7 +13,6 @@ namespace Telerik.Web.UI
     {
         public Appointment Appointment => appointment;
         public Appointment ModifiedAppointment => modifiedAppointment;
-        public bool Cancel { get; set; }
     }
 
     public delegate void AppointmentUpdateEventHandler(object sender, AppointmentUpdateEventArgs e);
@@ -33,13 +32,12 @@ namespace Telerik.Web.UI
 
         public void InsertAppointment(Appointment appointment) => Appointments.Add(appointment);
 
-        // The user's edit: keeps the change in place of the original unless a handler cancels it.
+        // The user's edit: tells the handlers, then keeps the change in place of the original.
         public void UpdateAppointment(Appointment original, Appointment modified)
         {
             var e = new AppointmentUpdateEventArgs(original, modified);
             AppointmentUpdate?.Invoke(this, e);
-            if (!e.Cancel)
-                Appointments[Appointments.IndexOf(original)] = modified;
+            Appointments[Appointments.IndexOf(original)] = modified;
         }
 
         public override string ToString() => $"Skin={Skin} {string.Join(", ", Appointments)}";
